@@ -28,7 +28,7 @@ namespace GDToolbars.Views
         /// <summary>
         /// Get the value of renamebox
         /// </summary>
-        private string _buttonNameTBox;
+        private string _newButtonName;
         private ContextMenu _contextMenu;
         private ButtonsObject _toolbarItem;
         private RadWatermarkTextBox _textBox;
@@ -80,7 +80,7 @@ namespace GDToolbars.Views
         {
             if (!(obj is string))
                 return;
-            _buttonNameTBox = (string)obj;
+            _newButtonName = (string)obj;
             EditPanelVisibility = Visibility.Collapsed;
             if (_contextMenu == null)
                 return;
@@ -89,28 +89,28 @@ namespace GDToolbars.Views
                 return;
             // Clearing the box on a renamed button restores the default name; clearing it when no
             // alternative name exists does nothing.
-            if ((string.IsNullOrWhiteSpace(_buttonNameTBox)) && !string.IsNullOrWhiteSpace(_toolbarItem.AlternativeName))
+            if ((string.IsNullOrWhiteSpace(_newButtonName)) && !string.IsNullOrWhiteSpace(_toolbarItem.AlternativeName))
             {
                 _toolbarItem.AlternativeName = string.Empty;
                 ViewModel.SaveButtonsSettings(_toolbarItem, false);
             }
             else
             {
-                if ((string.IsNullOrWhiteSpace(_buttonNameTBox)) || ViewModel.ButtonsList == null ||
+                if ((string.IsNullOrWhiteSpace(_newButtonName)) || ViewModel.ButtonsList == null ||
                     !ViewModel.ButtonsList.Any())
                     return;
                 // Names are compared without case against every button's tooltip and alternative
                 // name, this button included, so re-entering the current name is also rejected.
-                if (ViewModel.ButtonsList.Any(a => a.ToolTip.Equals(_buttonNameTBox, StringComparison.OrdinalIgnoreCase)
+                if (ViewModel.ButtonsList.Any(a => a.ToolTip.Equals(_newButtonName, StringComparison.OrdinalIgnoreCase)
                                                    ||
                                                    (a.AlternativeName != null) &&
-                                                   a.AlternativeName.Equals(_buttonNameTBox,
+                                                   a.AlternativeName.Equals(_newButtonName,
                                                        StringComparison.OrdinalIgnoreCase)))
                 {
                     UIHelper.Instance.ShowMessageBox("Other item has the same name. Please choose another name and try again.", MessageBoxButton.OK, MessageBoxImage.Warning);
                     return;
                 }
-                _toolbarItem.AlternativeName = _buttonNameTBox;
+                _toolbarItem.AlternativeName = _newButtonName;
                 ViewModel.SaveButtonsSettings(_toolbarItem, false);
             }
         }
